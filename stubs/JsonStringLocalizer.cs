@@ -1,6 +1,7 @@
 // Stand-in for the localizer of Volo.Abp.Localization, which is not served here: it reads a
 // resource's texts from the JSON files under its virtual paths.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -16,6 +17,7 @@ public class JsonStringLocalizer<TResource> : IStringLocalizer<TResource>
 {
     private readonly AbpLocalizationOptions _localization;
     private readonly AbpVirtualFileSystemOptions _files;
+    private readonly ConcurrentDictionary<string, Dictionary<string, string>> _textsByCulture = new ConcurrentDictionary<string, Dictionary<string, string>>();
 
     public JsonStringLocalizer(IOptions<AbpLocalizationOptions> localization, IOptions<AbpVirtualFileSystemOptions> files)
     {
@@ -29,7 +31,7 @@ public class JsonStringLocalizer<TResource> : IStringLocalizer<TResource>
     {
         get
         {
-            var found = GetTexts(typeof(TResource)).TryGetValue(name, out var text);
+            var found = GetTexts().TryGetValue(name, out var text);
             text = found ? text : name;
             return new LocalizedString(name, arguments.Length == 0 ? text : string.Format(text, arguments), !found);
         }
@@ -37,11 +39,17 @@ public class JsonStringLocalizer<TResource> : IStringLocalizer<TResource>
 
     public IEnumerable<LocalizedString> GetAllStrings(bool includeParentCultures)
     {
-        return GetTexts(typeof(TResource)).Select(text => new LocalizedString(text.Key, text.Value));
+        return GetTexts().Select(text => new LocalizedString(text.Key, text.Value));
+    }
+
+    // Read once for each UI culture that this localizer is asked in.
+    private Dictionary<string, string> GetTexts()
+    {
+        return _textsByCulture.GetOrAdd(CultureInfo.CurrentUICulture.Name, _ => ReadTexts(typeof(TResource)));
     }
 
     // The texts of the current UI culture, else of the default culture, over those of the base resources.
-    private Dictionary<string, string> GetTexts(Type resourceType)
+    private Dictionary<string, string> ReadTexts(Type resourceType)
     {
         var texts = new Dictionary<string, string>();
         if (!_localization.Resources.TryGetValue(resourceType, out var resource))
@@ -49,7 +57,7 @@ public class JsonStringLocalizer<TResource> : IStringLocalizer<TResource>
             return texts;
         }
 
-        foreach (var text in resource.BaseResourceTypes.SelectMany(GetTexts))
+        foreach (var text in resource.BaseResourceTypes.SelectMany(ReadTexts))
         {
             texts[text.Key] = text.Value;
         }
