@@ -1,4 +1,5 @@
 using Volo.Abp.Localization;
+using Volo.Abp.Localization.ExceptionHandling;
 using Volo.Abp.Modularity;
 using Volo.Abp.Validation;
 using Volo.Abp.Validation.Localization;
@@ -31,7 +32,7 @@ public class BridgeEMDomainSharedModule : AbpModule
                 .AddVirtualJson("/Localization/BridgeEM");
         });
 
-        Configure<Volo.Abp.Localization.ExceptionHandling.AbpExceptionLocalizationOptions>(options =>
+        Configure<AbpExceptionLocalizationOptions>(options =>
         {
             // Exception codes starting with "BridgeEM" are localized through this resource.
             options.MapCodeNamespace("BridgeEM", typeof(BridgeEMResource));
